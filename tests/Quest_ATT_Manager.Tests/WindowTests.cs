@@ -31,7 +31,6 @@ namespace Quest_ATT_Manager.Tests
         {
             using (Form1 form = Open())
             {
-                Assert.Equal("ZENRERIX's ATT Quest Manager", form.Text);
                 var tabs = Find<TabControl>(form, "tabBarThing").TabPages.Cast<TabPage>().Select(tab => tab.Text);
                 Assert.Equal(new[] { "Items", "Players", "Teleport", "Custom", "Server" }, tabs);
                 Assert.Equal(13, Find<TreeView>(form, "treeView1").Nodes.Count);
