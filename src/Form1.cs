@@ -87,7 +87,17 @@ namespace Quest_ATT_Manager
                 toolTip1.Show("Connect to the server first.", ConnectButton, 0, ConnectButton.Height, 3000);
                 return;
             }
-            Send(consoleSocket, JsonConvert.SerializeObject(new { id = ++commandId, content = command }));
+            try
+            {
+                Send(consoleSocket, JsonConvert.SerializeObject(new { id = ++commandId, content = command }));
+            }
+            catch (WebSocketException ex)
+            {
+                consoleSocket.Dispose();
+                consoleSocket = null;
+                ConnectButton.Show();
+                toolTip1.Show("Connection lost: " + ex.Message, ConnectButton, 0, ConnectButton.Height, 3000);
+            }
         }
 
         private static void Send(ClientWebSocket socket, string text)

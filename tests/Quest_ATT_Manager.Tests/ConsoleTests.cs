@@ -52,6 +52,7 @@ namespace Quest_ATT_Manager.Tests
         public void Dispose()
         {
             process.Kill();
+            process.WaitForExit();
             process.Dispose();
         }
     }
@@ -119,6 +120,31 @@ namespace Quest_ATT_Manager.Tests
                 Find<Button>(form, "buttonResetMines").PerformClick();
                 Assert.Equal("mines reset", Command(form));
                 Assert.Equal("mines reset", server.NextLine());
+            }
+        }
+
+        [Fact]
+        public void Send_after_the_server_is_gone_uncovers_connect_to_reconnect()
+        {
+            Form1 form;
+            using (new ConsoleServer())
+            {
+                form = OpenConnected();
+            }
+            Settings.Default.ServerAddress = server.Address;
+            using (form)
+            {
+                SpawnIronIngot(form);
+                // The first send after the drop may still leave this machine; the next one fails.
+                Button send = Find<Button>(form, "SendButton");
+                send.PerformClick();
+                send.PerformClick();
+                Button connect = Find<Button>(form, "ConnectButton");
+                Assert.True(connect.Visible);
+
+                connect.PerformClick();
+                send.PerformClick();
+                Assert.Equal("spawn \"Bob\" \"Iron Ingot\" 1", server.NextLine());
             }
         }
 
